@@ -49,6 +49,7 @@ namespace me.relex.circleindicator {
 	public class CircleIndicator : LinearLayout, ViewPager.IOnPageChangeListener {
 
 		Config config;
+		// Public so that a test can see where each animator runs.
 		public Animator animatorOut, animatorIn;
 		int last_position = -1;
 		ViewPager view_pager;
